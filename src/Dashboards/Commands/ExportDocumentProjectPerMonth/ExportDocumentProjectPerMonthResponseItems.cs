@@ -1,0 +1,26 @@
+namespace Velvibex.Datum.Shared.Features.Dashboards.Commands.ExportDocumentProjectPerMonth;
+
+/// <summary>
+/// One exported document row with its creation time kept as a DateTimeOffset; the Mapper class
+/// beside it carries the same columns with CreatedAt as text.
+/// </summary>
+public class ExportDocumentProjectPerMonthResponseItems
+{
+    public string Title { get; set; }
+    public string DocumentNumber { get; set; }
+    public string TagNumber { get; set; }
+    public string SecurityLevel { get; set; }
+    public string CollectionName { get; set; }
+    public string OriginatingOrganization { get; set; }
+    public string TypeDocument { get; set; }
+    public string Identifier { get; set; }
+    public string UnitNumber { get; set; }
+    public string Cluster { get; set; }
+    public string Project { get; set; }
+    public string Phase { get; set; }
+    public string Discipline { get; set; }
+    public string DocumentOwner { get; set; }
+    public string DocumentProvider { get; set; }
+    public DateTimeOffset CreatedAt { get; set; }
+    public string CreatedBy { get; set; }
+}
