@@ -1,0 +1,8 @@
+namespace Velvibex.Datum.Shared.Common.Enums;
+
+public enum DocumentProvider
+{
+    Upload,
+    Aconex,
+    Comis
+}

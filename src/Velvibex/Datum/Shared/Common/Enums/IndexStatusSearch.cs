@@ -1,0 +1,8 @@
+namespace Velvibex.Datum.Shared.Common.Enums;
+
+public enum IndexStatusSearch
+{
+    Pending,
+    Indexed,
+    Failed
+}

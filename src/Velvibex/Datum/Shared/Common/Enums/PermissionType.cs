@@ -1,0 +1,9 @@
+namespace Velvibex.Datum.Shared.Common.Enums;
+
+public enum PermissionType
+{
+    View,
+    Download,
+    Edit,
+    Delete
+}
