@@ -1,5 +1,4 @@
 using Velvibex.Datum.Shared.Common.Requests;
-using Velvibex.Datum.Shared.Features.SpecialPermissions.Constants;
 
 namespace Velvibex.Datum.Shared.Features.SpecialPermissions.Queries.GetSpecialPermissions;
 

@@ -1,0 +1,7 @@
+namespace Velvibex.Datum.Shared.Features.SpecialPermissions.Enums;
+
+public enum SpecialPermissionType
+{
+    User,
+    DocumentOwner
+}
