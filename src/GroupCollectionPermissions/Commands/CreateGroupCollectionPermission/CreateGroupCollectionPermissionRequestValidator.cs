@@ -7,9 +7,8 @@ namespace Velvibex.Datum.Shared.Features.GroupCollectionPermissions.Commands.Cre
     {
         public CreateGroupCollectionPermissionRequestValidator()
         {
-            // NotNull lets an empty or whitespace-only name through; only length above 100 is
-            // refused.
-            RuleFor(x => x.Name).NotNull().MaximumLength(MaximumLengthFor.Name);
+            // NotEmpty refuses null, "" and whitespace-only names, as on update.
+            RuleFor(x => x.Name).NotEmpty().MaximumLength(MaximumLengthFor.Name);
         }
     }
 }

@@ -9,8 +9,7 @@ namespace Velvibex.Datum.Shared.Features.GroupCollectionPermissions.Commands.Upd
         {
             // NotEmpty already refuses Guid.Empty, so NotEqual repeats the same check.
             RuleFor(x => x.Id).NotEmpty().NotEqual(Guid.Empty);
-            // NotEmpty refuses null, "" and whitespace-only names, unlike create, which refuses
-            // only null.
+            // NotEmpty refuses null, "" and whitespace-only names, as on create.
             RuleFor(x => x.Name).NotEmpty().MaximumLength(MaximumLengthFor.Name);
         }
     }

@@ -18,16 +18,12 @@ public class GetUserGroupCollectionPermissionRequestValidator : AbstractValidato
 {
     public GetUserGroupCollectionPermissionRequestValidator()
     {
-        // NotEmpty on Id fails whenever Id is Guid.Empty, so the email-only branch below cannot
-        // pass validation.
-        RuleFor(x => x.Id)
-            .NotEmpty();
-
-        // Each When covers only the rules placed before it in the chain: with Id set, the email
-        // must be empty; with no Id, it must be a valid address.
+        // A When applies to every earlier rule in its chain, so each case has its own chain:
+        // with Id set, the email must be empty; with no Id, it must be a valid address.
         RuleFor(x => x.EmailAddress)
             .Empty()
-            .When(x => x.Id != Guid.Empty)
+            .When(x => x.Id != Guid.Empty);
+        RuleFor(x => x.EmailAddress)
             .NotEmpty()
             .EmailAddress(FluentValidation.Validators.EmailValidationMode.AspNetCoreCompatible)
             .When(x => x.Id == Guid.Empty);

@@ -366,8 +366,8 @@ namespace Velvibex.Datum.Shared.Common.Helpers
                 /// </summary>
                 public static List<UserMetadataItem> GetSecurityLevels(GetGroupCollectionPermissionsByUserEmailResponse permissions)
                 {
-                    // Entries are not de-duplicated, and names are not trimmed here, unlike the
-                    // Function variant. A level granted by several groups therefore repeats.
+                    // Entries are not de-duplicated, as in the Function variant. A level granted
+                    // by several groups therefore repeats.
                     return GetAttributes(permissions, Projects.CollectionId)
                         .Where(a => a.Id == SecurityLevelId)
                         .Select(a => new UserMetadataItem()
@@ -375,7 +375,7 @@ namespace Velvibex.Datum.Shared.Common.Helpers
                             Id = a.Id,
                             Name = a.Name,
                             ValueId = a.ValueId,
-                            ValueName = a.ValueName
+                            ValueName = a.ValueName.Trim()
                         })
                         .OrderBy(x => x.ValueName)
                         .ToList();
