@@ -15,7 +15,7 @@ public class GroupCollectionPermissionTests
     [InlineData(false, true, true)]
     public void ConfigurationNeedsAttributesOrTaxonomies(bool hasAttribute, bool hasTaxonomy, bool valid)
     {
-        var request = new UpdateGroupCollectionPermissionConfigurationRequest();
+        var request = new UpdateGroupCollectionPermissionConfigurationRequest { Id = Guid.NewGuid(), CollectionId = Guid.NewGuid() };
         if (hasAttribute)
             request.Attributes[Guid.NewGuid()] = ["value"];
         if (hasTaxonomy)

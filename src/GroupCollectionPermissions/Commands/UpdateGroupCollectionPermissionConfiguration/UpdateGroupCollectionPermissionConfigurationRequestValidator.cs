@@ -6,10 +6,9 @@ namespace Velvibex.Datum.Shared.Features.GroupCollectionPermissions.Commands.Upd
     {
         public UpdateGroupCollectionPermissionConfigurationRequestValidator()
         {
-            // Id and CollectionId are non-nullable Guids, so these NotNull rules never fail and
-            // Guid.Empty gets through.
-            RuleFor(x => x.Id).NotNull().WithMessage("Id cannot be null.");
-            RuleFor(x => x.CollectionId).NotNull().WithMessage("Collection id cannot be null.");
+            // Id and CollectionId are non-nullable Guids, so NotEmpty is what refuses Guid.Empty.
+            RuleFor(x => x.Id).NotEmpty().WithMessage("Id cannot be empty.");
+            RuleFor(x => x.CollectionId).NotEmpty().WithMessage("Collection id cannot be empty.");
             // Both limit sets are checked together so the request fails only when both are null or
             // empty, e.g. zero attributes with one taxonomy row passes.
             RuleFor(x => new { x.Attributes, x.Taxonomies })
