@@ -20,9 +20,12 @@ public class GetTaxonomyNodeValueRelationshipByTaxonomyNodeValueIdRequestValidat
         // alongside the Id rules.
         Include(new PaginatedListRequestValidator());
 
-        // Id is a non-nullable Guid, so only the Guid.Empty check can fail here.
+        // Id is a non-nullable Guid, so only the Guid.Empty check can fail here. The rule stops at
+        // the first failure, so an empty Id gets this message once.
         RuleFor(x => x.Id)
+            .Cascade(CascadeMode.Stop)
             .NotEmpty()
+            .WithMessage("Id cannot be empty or null.")
             .NotEqual(Guid.Empty)
             .NotNull()
             .WithMessage("Id cannot be empty or null.");
