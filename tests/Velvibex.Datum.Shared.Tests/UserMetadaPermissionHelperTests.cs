@@ -58,7 +58,7 @@ public class UserMetadaPermissionHelperTests
         Assert.Equal(["Engineering", "Finance"], Values(functions));
         Assert.Equal("Function ", functions[1].Name);
         Assert.Equal(["Alpha"], Values(F.Attributes.GetProjects(Permissions)));
-        Assert.Equal(["Secret", "Secret"], Values(F.Attributes.GetSecurityLevels(Permissions)));
+        Assert.Equal(["Secret"], Values(F.Attributes.GetSecurityLevels(Permissions)));
         Assert.Equal(["Drawing", "Report"], Values(F.Taxonomies.GetDocumentTypes(Permissions)));
         Assert.Equal(["ID-1", "ID-2"], Values(F.Taxonomies.GetIdentifiers(Permissions, Report)));
         Assert.Empty(F.Taxonomies.GetIdentifiers(Permissions, Drawing));
@@ -71,7 +71,7 @@ public class UserMetadaPermissionHelperTests
 
         Assert.Equal(Acme, Assert.Single(organizations).ValueId);
         Assert.Equal("Acme", organizations[0].ValueName);
-        Assert.Equal(["Confidential", "Secret", "Secret"], Values(P.Attributes.GetSecurityLevels(Permissions)));
+        Assert.Equal(["Confidential", "Secret"], Values(P.Attributes.GetSecurityLevels(Permissions)));
     }
 
     [Fact]

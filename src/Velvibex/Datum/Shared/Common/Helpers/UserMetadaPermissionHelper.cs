@@ -209,10 +209,12 @@ namespace Velvibex.Datum.Shared.Common.Helpers
                 /// </summary>
                 public static List<UserMetadataItem> GetSecurityLevels(GetGroupCollectionPermissionsByUserEmailResponse permissions)
                 {
-                    // Unlike functions and projects, security levels are not grouped by ValueId,
-                    // so a level granted through several groups appears once per grant.
+                    // As with functions and projects, only the first item per ValueId is kept, so a
+                    // level granted through several groups appears once.
                     return GetAttributes(permissions, Function.CollectionId)
                         .Where(a => a.Id == SecurityLevelId)
+                        .GroupBy(x => x.ValueId)
+                        .Select(x => x.First())
                         .Select(a => new UserMetadataItem()
                         {
                             Id = a.Id,
@@ -366,10 +368,12 @@ namespace Velvibex.Datum.Shared.Common.Helpers
                 /// </summary>
                 public static List<UserMetadataItem> GetSecurityLevels(GetGroupCollectionPermissionsByUserEmailResponse permissions)
                 {
-                    // Entries are not de-duplicated, as in the Function variant. A level granted
-                    // by several groups therefore repeats.
+                    // Only the first item per ValueId is kept, as in the Function variant, so a
+                    // level granted by several groups appears once.
                     return GetAttributes(permissions, Projects.CollectionId)
                         .Where(a => a.Id == SecurityLevelId)
+                        .GroupBy(x => x.ValueId)
+                        .Select(x => x.First())
                         .Select(a => new UserMetadataItem()
                         {
                             Id = a.Id,
