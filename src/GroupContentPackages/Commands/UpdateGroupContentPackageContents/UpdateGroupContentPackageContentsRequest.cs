@@ -19,13 +19,16 @@ public class UpdateGroupContentPackageContentsRequestValidator : AbstractValidat
             .NotEmpty()
             .WithMessage("Id tidak boleh kosong.");
 
-        // At most 1000 ids; 1001 fails, and an empty list passes.
+        // At most 1000 ids; 1001 fails, and an empty list passes. Null fails with its own message;
+        // the null guards in Must only stop those checks from throwing.
         RuleFor(x => x.ContentIds)
-            .Must(x => x.Count <= 1000)
+            .NotNull()
+            .WithMessage("ContentIds tidak boleh null.")
+            .Must(x => x == null || x.Count <= 1000)
             .WithMessage("ContentIds tidak boleh lebih dari 1000 item.")
 
             // Cegah duplikat di ContentIds
-            .Must(ids => ids.Distinct().Count() == ids.Count)
+            .Must(ids => ids == null || ids.Distinct().Count() == ids.Count)
             .WithMessage("ContentIds tidak boleh mengandung duplikat.");
 
         // Each entry is checked on its own, so every Guid.Empty in the list gets its own error.
