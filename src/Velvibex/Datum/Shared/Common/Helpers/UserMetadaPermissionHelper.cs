@@ -61,7 +61,7 @@ namespace Velvibex.Datum.Shared.Common.Helpers
             // differing names are joined with ", ". For example, two groups naming the same value
             // "Alpha" and "Alpha " yield a single "Alpha", because the names are trimmed before
             // Distinct.
-            var item1 = GetTaxonomies(permissions, collectionId)
+            var taxonomyItems = GetTaxonomies(permissions, collectionId)
                 .SelectMany(sublist => sublist)
                 .Where(item => item.Id == nodeId)
                 .GroupBy(a => a.ValueId)
@@ -74,7 +74,7 @@ namespace Velvibex.Datum.Shared.Common.Helpers
                 }).OrderBy(x => x.ValueName).ToList();
             // Attribute values are taken as stored, without trimming or merging. Duplicates
             // against the taxonomy results are removed in the final step.
-            var item2 = GetAttributes(permissions, collectionId)
+            var attributeItems = GetAttributes(permissions, collectionId)
                 .Where(item => item.Id == nodeId)
                 .Select(a => new UserMetadataItem()
                 {
@@ -87,7 +87,7 @@ namespace Velvibex.Datum.Shared.Common.Helpers
             // Taxonomy items come first in the concatenation, so when the same Id and ValueId pair
             // exists in both sources, the merged taxonomy item wins over the raw attribute. The
             // combined list is then sorted again by ValueName.
-            return [.. item1.Concat(item2).GroupBy(item => new { item.Id, item.ValueId }).Select(group => group.First()).OrderBy(x => x.ValueName)];
+            return [.. taxonomyItems.Concat(attributeItems).GroupBy(item => new { item.Id, item.ValueId }).Select(group => group.First()).OrderBy(x => x.ValueName)];
         }
 
 
@@ -595,21 +595,21 @@ namespace Velvibex.Datum.Shared.Common.Helpers
                     // project value), only taxonomies of at least three levels survive, and their
                     // level-2 entries are returned.
                     int nodeDepth = valueIds.Length;
-                    List<GetGroupsCollectionPermissionByUserIdCollectionTaxonomyItem> item = GetTaxonomies(permissions, Projects.CollectionId)
+                    List<GetGroupsCollectionPermissionByUserIdCollectionTaxonomyItem> taxonomies = GetTaxonomies(permissions, Projects.CollectionId)
                         .Where(t => t.Count >= nodeDepth).Where(t => t[0].Id == ClusterId).ToList();
 
                     // Each pass narrows the list to taxonomies whose entry at depth i has the
                     // requested value. The earlier Count >= nodeDepth filter keeps t[i] within
                     // range for every i below nodeDepth.
                     for (int i = 0; i < nodeDepth; i++)
-                        item = [.. item.Where(t => t[i].ValueId == valueIds[i])];
+                        taxonomies = [.. taxonomies.Where(t => t[i].ValueId == valueIds[i])];
 
 
                     // Count must be strictly greater than nodeDepth so that t[nodeDepth] exists. A
                     // taxonomy that ends exactly at the requested path has no child and is
                     // dropped. With no value ids, nodeDepth is 0, the loop does nothing, and the
                     // cluster-level entries themselves are returned, grouped by Id and ValueId.
-                    return item.Where(t => t.Count > nodeDepth).Select(t => t[nodeDepth])
+                    return taxonomies.Where(t => t.Count > nodeDepth).Select(t => t[nodeDepth])
                         .GroupBy(a => new { a.Id, a.ValueId })
                         .Select(a => new UserMetadataItem
                         {
