@@ -1,7 +1,7 @@
 namespace Velvibex.Datum.Shared.Features.Contents.Constants;
 
 /// <summary>
-/// Length limits shared by content validators; Title is used by UpdateContentRequestValidator.
+/// Length limits shared by content validators; Title is used by the create and update validators.
 /// </summary>
 public class MaximumLengthFor
 {

@@ -1,7 +1,7 @@
 namespace Velvibex.Datum.Shared.Features.TaxonomyNodes.Constants;
 
 /// <summary>
-/// Lengths are counted in characters; Name = 100 matches the literal limits in the validators.
+/// Lengths are counted in characters; the create and update validators read their limits here.
 /// </summary>
 public class MaximumLengthFor
 {

@@ -1,4 +1,5 @@
 using Velvibex.Datum.Shared.Common.Models;
+using Velvibex.Datum.Shared.Features.Contents.Constants;
 using Velvibex.Datum.Shared.Features.SpecialPermissions.Enums;
 using FluentValidation;
 
@@ -63,7 +64,7 @@ public class CreateContentRequestValidator : AbstractValidator<CreateContentRequ
     public CreateContentRequestValidator()
     {
         // The file fields and metadata lists are not validated; only Title and CollectionId are.
-        RuleFor(x => x.Title).NotEmpty().MaximumLength(255);
+        RuleFor(x => x.Title).NotEmpty().MaximumLength(MaximumLengthFor.Title);
         // The NotNull check never fails on a Guid; NotEmpty is what rejects Guid.Empty.
         RuleFor(x => x.CollectionId).NotEmpty().NotNull();
         

@@ -1,4 +1,5 @@
 using System;
+using Velvibex.Datum.Shared.Features.TaxonomyNodes.Constants;
 
 namespace Velvibex.Datum.Shared.Features.TaxonomyNodes.Commands.CreateTaxonomyNodeWithRelationship
 {
@@ -25,7 +26,7 @@ namespace Velvibex.Datum.Shared.Features.TaxonomyNodes.Commands.CreateTaxonomyNo
         {
             RuleFor(x => x.Name)
                 .NotEmpty()
-                .MaximumLength(100);
+                .MaximumLength(MaximumLengthFor.Name);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Velvibex.Datum.Shared.Features.TaxonomyNodes.Constants;
 
 namespace Velvibex.Datum.Shared.Features.TaxonomyNodes.Commands.UpdateTaxonomyNode
 {
@@ -22,9 +23,9 @@ namespace Velvibex.Datum.Shared.Features.TaxonomyNodes.Commands.UpdateTaxonomyNo
         {
             RuleFor(x => x.Name)
                 .NotEmpty()
-                .MaximumLength(100);
+                .MaximumLength(MaximumLengthFor.Name);
             RuleFor(x => x.Description)
-                .MaximumLength(200);
+                .MaximumLength(MaximumLengthFor.Description);
         }
     }
 }
